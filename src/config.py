@@ -1,0 +1,10 @@
+obs_code = 'K88'
+ephem_interval = 10
+max_mag = 19
+min_alt = 25
+obs_start = '2130'    
+obs_interval = 15
+min_speed = 10  
+browser = 'Firefox'
+open_script = True 
+open_excluded = False
