@@ -225,12 +225,12 @@ namespace HelloWorld
 
                 //max brightness
                 int maxIndex = text.IndexOf("max_mag");
-                string maxResult = text.Substring(maxIndex, 12);
+                string maxResult = text.Substring(maxIndex, 12).Trim();
                 text = text.Replace(maxResult, "max_mag = " + maxMag.Text);
 
                 //min altitude
                 int altIndex = text.IndexOf("min_alt");
-                string altResult = text.Substring(altIndex, 12);
+                string altResult = text.Substring(altIndex, 12).Trim();
                 text = text.Replace(altResult, "min_alt = " + minAlt.Text);
 
                 //start time

@@ -56,5 +56,142 @@ namespace HelloWorld.Tests
                 Assert.True(Find<RadioButton>(form, "excludedNo").Checked);
             }
         }
+
+        [Fact]
+        public void SaveWritesEveryValueAndAWindowOpenedAfterShowsThem()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Find<TextBox>(form, "obsCode").Text = "XYZ";
+                Find<RadioButton>(form, "radio30").Checked = true;
+                Find<TextBox>(form, "maxMag").Text = "18";
+                Find<TextBox>(form, "minAlt").Text = "30";
+                Find<TextBox>(form, "obsStart").Text = "0415";
+                Find<TextBox>(form, "pause").Text = "20";
+                Find<TextBox>(form, "minSpeed").Text = "12";
+                Find<RadioButton>(form, "operaBtn").Checked = true;
+                Find<RadioButton>(form, "scriptNo").Checked = true;
+                Find<RadioButton>(form, "excludedYes").Checked = true;
+                Find<Button>(form, "saveBtn").PerformClick();
+                Assert.True(Find<Label>(form, "saved").Visible);
+            }
+
+            Assert.Equal("obs_code = 'XYZ'\r\nephem_interval = 30\r\nmax_mag = 18\r\nmin_alt = 30\r\n" +
+                "obs_start = '0415'    \r\nobs_interval = 20\r\nmin_speed = 12  \r\nbrowser = 'Opera'  \r\n" +
+                "open_script = False\r\nopen_excluded = True \r\n", File.ReadAllText("src/config.py"));
+
+            using (Form1 form = new Form1())
+            {
+                Assert.Equal("XYZ", Find<TextBox>(form, "obsCode").Text);
+                Assert.True(Find<RadioButton>(form, "radio30").Checked);
+                Assert.Equal("18", Find<TextBox>(form, "maxMag").Text);
+                Assert.Equal("30", Find<TextBox>(form, "minAlt").Text);
+                Assert.Equal("0415", Find<TextBox>(form, "obsStart").Text);
+                Assert.Equal("20", Find<TextBox>(form, "pause").Text);
+                Assert.Equal("12", Find<TextBox>(form, "minSpeed").Text);
+                Assert.True(Find<RadioButton>(form, "operaBtn").Checked);
+                Assert.True(Find<RadioButton>(form, "scriptNo").Checked);
+                Assert.True(Find<RadioButton>(form, "excludedYes").Checked);
+            }
+        }
+
+        [Theory]
+        [InlineData("obsStart", "213", "error")]
+        [InlineData("obsCode", "K8", "error2")]
+        public void SaveShowsTheMessageAndWritesNothingForAShortValue(string box, string value, string message)
+        {
+            string before = File.ReadAllText("src/config.py");
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Find<TextBox>(form, box).Text = value;
+                Find<Button>(form, "saveBtn").PerformClick();
+                Assert.True(Find<Label>(form, message).Visible);
+                Assert.False(Find<Label>(form, "saved").Visible);
+            }
+            Assert.Equal(before, File.ReadAllText("src/config.py"));
+        }
+
+        [Fact]
+        public void SavingOneDigitValuesAndAnEmptyStartAgainAndAgainKeepsEachKeyOnItsLine()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                using (Form1 form = new Form1())
+                {
+                    form.Show();
+                    Find<TextBox>(form, "maxMag").Text = "9";
+                    Find<TextBox>(form, "minAlt").Text = "5";
+                    Find<TextBox>(form, "obsStart").Text = "";
+                    Find<TextBox>(form, "pause").Text = "7";
+                    Find<TextBox>(form, "minSpeed").Text = "3";
+                    Find<Button>(form, "saveBtn").PerformClick();
+                }
+            }
+
+            string[] lines = File.ReadAllLines("src/config.py");
+            string[] keys = { "obs_code", "ephem_interval", "max_mag", "min_alt", "obs_start",
+                "obs_interval", "min_speed", "browser", "open_script", "open_excluded" };
+            Assert.Equal(keys.Length, lines.Length);
+            for (int i = 0; i < keys.Length; i++)
+            {
+                Assert.StartsWith(keys[i] + " = ", lines[i]);
+            }
+
+            using (Form1 form = new Form1())
+            {
+                Assert.Equal("9", Find<TextBox>(form, "maxMag").Text);
+                Assert.Equal("5", Find<TextBox>(form, "minAlt").Text);
+                Assert.Equal("", Find<TextBox>(form, "obsStart").Text);
+                Assert.Equal("7", Find<TextBox>(form, "pause").Text);
+                Assert.Equal("3", Find<TextBox>(form, "minSpeed").Text);
+            }
+        }
+
+        [Fact]
+        public void ResetShowsTheDefaultsAndLeavesConfigAsItIs()
+        {
+            string before = File.ReadAllText("src/config.py");
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Find<Button>(form, "button1").PerformClick();
+                Assert.Equal("500", Find<TextBox>(form, "obsCode").Text);
+                Assert.True(Find<RadioButton>(form, "radio60").Checked);
+                Assert.Equal("20", Find<TextBox>(form, "maxMag").Text);
+                Assert.Equal("15", Find<TextBox>(form, "minAlt").Text);
+                Assert.Equal("", Find<TextBox>(form, "obsStart").Text);
+                Assert.Equal("5", Find<TextBox>(form, "pause").Text);
+                Assert.Equal("20", Find<TextBox>(form, "minSpeed").Text);
+                Assert.True(Find<RadioButton>(form, "chromeBtn").Checked);
+                Assert.True(Find<RadioButton>(form, "scriptNo").Checked);
+                Assert.True(Find<RadioButton>(form, "excludedYes").Checked);
+            }
+            Assert.Equal(before, File.ReadAllText("src/config.py"));
+        }
+
+        [Fact]
+        public void NumberBoxesClearTextThatIsNotAWholeNumber()
+        {
+            using (Form1 form = new Form1())
+            {
+                foreach (string box in new[] { "maxMag", "minAlt", "obsStart", "pause", "minSpeed" })
+                {
+                    TextBox number = Find<TextBox>(form, box);
+                    number.Text = "1.5";
+                    Assert.Equal("", number.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindow()
+        {
+            Form1 form = new Form1();
+            form.Show();
+            Find<Button>(form, "exitBtn").PerformClick();
+            Assert.False(form.Visible);
+        }
     }
 }

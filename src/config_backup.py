@@ -1,0 +1,10 @@
+obs_code = '500'
+ephem_interval = 60
+max_mag = 20
+min_alt = 15
+obs_start = ''    
+obs_interval = 5
+min_speed = 20  
+browser = 'Chrome' 
+open_script = False
+open_excluded = True 
