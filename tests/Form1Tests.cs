@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,7 +19,7 @@ namespace HelloWorld.Tests
         public Form1Tests()
         {
             string shipped = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string dir in new[] { "src" })
+            foreach (string dir in new[] { "src", "docs" })
             {
                 Directory.CreateDirectory(Path.Combine(folder, dir));
                 foreach (string file in Directory.GetFiles(Path.Combine(shipped, dir)))
@@ -192,6 +194,20 @@ namespace HelloWorld.Tests
             form.Show();
             Find<Button>(form, "exitBtn").PerformClick();
             Assert.False(form.Visible);
+        }
+
+        [Fact]
+        public void HelpReachesTheShippedInstructions()
+        {
+            using (Form1 form = new Form1())
+            {
+                LinkLabel help = Find<LinkLabel>(form, "help");
+                MethodInfo raise = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+                TargetInvocationException thrown = Assert.Throws<TargetInvocationException>(
+                    () => raise.Invoke(help, new object[] { new LinkLabelLinkClickedEventArgs(help.Links[0]) }));
+                // Mono opens no viewer: 5 (access denied) is its answer for a file that exists, 2 for a missing one
+                Assert.Equal(5, Assert.IsType<Win32Exception>(thrown.InnerException).NativeErrorCode);
+            }
         }
     }
 }
