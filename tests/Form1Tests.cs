@@ -41,21 +41,27 @@ namespace HelloWorld.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>The text boxes hold these texts, and these radio buttons are checked.</summary>
+        static void AssertShows(Form form, string code, string mag, string alt, string start, string pause, string speed, params string[] checkedButtons)
+        {
+            Assert.Equal(code, Find<TextBox>(form, "obsCode").Text);
+            Assert.Equal(mag, Find<TextBox>(form, "maxMag").Text);
+            Assert.Equal(alt, Find<TextBox>(form, "minAlt").Text);
+            Assert.Equal(start, Find<TextBox>(form, "obsStart").Text);
+            Assert.Equal(pause, Find<TextBox>(form, "pause").Text);
+            Assert.Equal(speed, Find<TextBox>(form, "minSpeed").Text);
+            foreach (string button in checkedButtons)
+            {
+                Assert.True(Find<RadioButton>(form, button).Checked, button);
+            }
+        }
+
         [Fact]
         public void StartShowsTheValuesOfConfig()
         {
             using (Form1 form = new Form1())
             {
-                Assert.Equal("K88", Find<TextBox>(form, "obsCode").Text);
-                Assert.True(Find<RadioButton>(form, "radio10").Checked);
-                Assert.Equal("19", Find<TextBox>(form, "maxMag").Text);
-                Assert.Equal("25", Find<TextBox>(form, "minAlt").Text);
-                Assert.Equal("2130", Find<TextBox>(form, "obsStart").Text);
-                Assert.Equal("15", Find<TextBox>(form, "pause").Text);
-                Assert.Equal("10", Find<TextBox>(form, "minSpeed").Text);
-                Assert.True(Find<RadioButton>(form, "firefoxBtn").Checked);
-                Assert.True(Find<RadioButton>(form, "scriptYes").Checked);
-                Assert.True(Find<RadioButton>(form, "excludedNo").Checked);
+                AssertShows(form, "K88", "19", "25", "2130", "15", "10", "radio10", "firefoxBtn", "scriptYes", "excludedNo");
             }
         }
 
@@ -85,16 +91,7 @@ namespace HelloWorld.Tests
 
             using (Form1 form = new Form1())
             {
-                Assert.Equal("XYZ", Find<TextBox>(form, "obsCode").Text);
-                Assert.True(Find<RadioButton>(form, "radio30").Checked);
-                Assert.Equal("18", Find<TextBox>(form, "maxMag").Text);
-                Assert.Equal("30", Find<TextBox>(form, "minAlt").Text);
-                Assert.Equal("0415", Find<TextBox>(form, "obsStart").Text);
-                Assert.Equal("20", Find<TextBox>(form, "pause").Text);
-                Assert.Equal("12", Find<TextBox>(form, "minSpeed").Text);
-                Assert.True(Find<RadioButton>(form, "operaBtn").Checked);
-                Assert.True(Find<RadioButton>(form, "scriptNo").Checked);
-                Assert.True(Find<RadioButton>(form, "excludedYes").Checked);
+                AssertShows(form, "XYZ", "18", "30", "0415", "20", "12", "radio30", "operaBtn", "scriptNo", "excludedYes");
             }
         }
 
@@ -159,16 +156,7 @@ namespace HelloWorld.Tests
             {
                 form.Show();
                 Find<Button>(form, "button1").PerformClick();
-                Assert.Equal("500", Find<TextBox>(form, "obsCode").Text);
-                Assert.True(Find<RadioButton>(form, "radio60").Checked);
-                Assert.Equal("20", Find<TextBox>(form, "maxMag").Text);
-                Assert.Equal("15", Find<TextBox>(form, "minAlt").Text);
-                Assert.Equal("", Find<TextBox>(form, "obsStart").Text);
-                Assert.Equal("5", Find<TextBox>(form, "pause").Text);
-                Assert.Equal("20", Find<TextBox>(form, "minSpeed").Text);
-                Assert.True(Find<RadioButton>(form, "chromeBtn").Checked);
-                Assert.True(Find<RadioButton>(form, "scriptNo").Checked);
-                Assert.True(Find<RadioButton>(form, "excludedYes").Checked);
+                AssertShows(form, "500", "20", "15", "", "5", "20", "radio60", "chromeBtn", "scriptNo", "excludedYes");
             }
             Assert.Equal(before, File.ReadAllText("src/config.py"));
         }
