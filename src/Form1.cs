@@ -30,10 +30,11 @@ namespace HelloWorld
             string configTxt = File.ReadAllText(path);
 
             // Offset 12 is "obs_code" (8) plus " = '" (4), landing on the first of three code
-            // characters.
+            // characters. The empty form '' reads as a quote and spaces, which Trim and Replace
+            // remove.
             int obsIndex = configTxt.IndexOf("obs_code") + 12;
 
-            string obsResult = configTxt.Substring(obsIndex, 3);
+            string obsResult = configTxt.Substring(obsIndex, 3).Trim().Replace("\'", "");
 
             obsCode.Text = obsResult;
 
@@ -224,20 +225,23 @@ namespace HelloWorld
                 }
 
                 //max brightness
+                // This slice and the next run to the end of the line, so a value of any width is
+                // replaced whole.
                 int maxIndex = text.IndexOf("max_mag");
-                string maxResult = text.Substring(maxIndex, 12).Trim();
+                string maxResult = text.Substring(maxIndex, text.IndexOf('\n', maxIndex) - maxIndex).Trim();
                 text = text.Replace(maxResult, "max_mag = " + maxMag.Text);
 
                 //min altitude
                 int altIndex = text.IndexOf("min_alt");
-                string altResult = text.Substring(altIndex, 12).Trim();
+                string altResult = text.Substring(altIndex, text.IndexOf('\n', altIndex) - altIndex).Trim();
                 text = text.Replace(altResult, "min_alt = " + minAlt.Text);
 
                 //start time
                 int startIndex = text.IndexOf("obs_start");
-                // Eighteen is "obs_start = '" (13), four digits and the closing quote.
-                string startResult = text.Substring(startIndex, 18).Trim();
-                text = text.Replace(startResult, "obs_start = " + "'" + obsStart.Text + "'");
+                // Eighteen is "obs_start = '" (13), four digits and the closing quote. The empty
+                // form is padded with spaces to the same eighteen, as the code's is.
+                string startResult = text.Substring(startIndex, 18);
+                text = text.Replace(startResult, ("obs_start = " + "'" + obsStart.Text + "'").PadRight(18));
 
                 //pause between ephemerides
                 int pauseIndex = text.IndexOf("obs_interval");

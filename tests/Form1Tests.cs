@@ -149,6 +149,32 @@ namespace HelloWorld.Tests
         }
 
         [Fact]
+        public void SavingAnEmptyCodeAndStartAndAThreeDigitMagnitudeThenSavingAgainKeepsTheFileRight()
+        {
+            // A config.py without the trailing spaces after the start time
+            File.WriteAllText("src/config.py", File.ReadAllText("src/config.py").Replace("'2130'    ", "'2130'"));
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Find<TextBox>(form, "obsCode").Text = "";
+                Find<TextBox>(form, "obsStart").Text = "";
+                Find<TextBox>(form, "maxMag").Text = "100";
+                Find<Button>(form, "saveBtn").PerformClick();
+            }
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Find<TextBox>(form, "maxMag").Text = "18";
+                Find<Button>(form, "saveBtn").PerformClick();
+                Assert.True(Find<Label>(form, "saved").Visible);
+            }
+
+            Assert.Equal("obs_code = ''   \r\nephem_interval = 10\r\nmax_mag = 18\r\nmin_alt = 25\r\n" +
+                "obs_start = ''    \r\nobs_interval = 15\r\nmin_speed = 10  \r\nbrowser = 'Firefox'\r\n" +
+                "open_script = True \r\nopen_excluded = False\r\n", File.ReadAllText("src/config.py"));
+        }
+
+        [Fact]
         public void ResetShowsTheDefaultsAndLeavesConfigAsItIs()
         {
             string before = File.ReadAllText("src/config.py");
