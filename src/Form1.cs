@@ -358,7 +358,7 @@ namespace HelloWorld
         /// Any text that does not parse as a whole number is cleared, including a decimal point or
         /// a lone minus sign.
         /// </summary>
-        private void magMag_TextChanged(object sender, EventArgs e)
+        private void maxMag_TextChanged(object sender, EventArgs e)
         {
             long magVal = 0;
             if(!long.TryParse(maxMag.Text, out magVal))
